@@ -23,7 +23,7 @@ namespace VelnoNex
 		public chooseWindow()
 		{
 			this.InitializeComponent();
-            CheckFor64();
+            Loaded += (sender, e) => CheckFor64();
 		}
 
 		public string Download32 { get => download32; set => download32 = value; }
