@@ -445,7 +445,7 @@ namespace VelnoNex
         //Tabbles
         private void button407_Click(object sender, RoutedEventArgs e)
         {
-            MakeDownload(tabblesdown, tabblesdown);
+            MakeDownload(tabblesdown, tabblesdown64);
         }
 
         private void button408_Click(object sender, RoutedEventArgs e)
