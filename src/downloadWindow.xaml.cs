@@ -28,6 +28,7 @@ namespace VelnoNex
             downloader.CancelRequested += new EventHandler(downloader_CancelRequested);
             downloader.DeletingFilesAfterCancel += new EventHandler(downloader_DeletingFilesAfterCancel);
             downloader.Canceled += new EventHandler(downloader_Canceled);
+            Closed += (sender, e) => downloader.Stop();
             pause.IsEnabled = false;
             resume.IsEnabled = false;
         }
