@@ -57,7 +57,8 @@ namespace VelnoNex
                                     installed += subkey.GetValue("DisplayName") + " - " + subkey.GetValue("InstallLocation") + "\n";
                                 }
                                 // xo is the next free slot in ceostring, so names keep the order
-                                // the registry returns them in.
+                                // the registry returns them in. A full array is doubled first.
+                                if (this.xo == this.ceostring.Length) Array.Resize(ref this.ceostring, this.xo * 2);
                                 this.ceostring[this.xo] = subkey.GetValue("DisplayName").ToString();
                                 this.xo++;
                             }
