@@ -226,11 +226,12 @@ namespace VelnoNex
 
         private void CheckForNewVersion(string url)
         {
+            XmlTextReader reader = null;
             try
             {
                 // The reader reads straight from the given url, so a network or parse failure
                 // lands in the catch below.
-                XmlTextReader reader = new XmlTextReader(url);
+                reader = new XmlTextReader(url);
                 // With whitespace nodes skipped, the fixed sequence of Read calls below lands on
                 // elements rather than on line breaks or indentation.
                 reader.WhitespaceHandling = WhitespaceHandling.None;
@@ -255,6 +256,7 @@ namespace VelnoNex
             }
             catch (Exception e)
             {
+                if (reader != null) reader.Close();
                 string error = "Error:\n" + e.Message;
                 MessageBox.Show(error, "Error", MessageBoxButton.OK, MessageBoxImage.Error);
                 return;

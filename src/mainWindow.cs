@@ -207,10 +207,11 @@ namespace VelnoNex {
         /// file therefore moves every later field onto the wrong value, and nothing reports it.
         /// </summary>
         public void ReadLinks(string linkFile) {
+            XmlTextReader read = null;
             try {
                 // The argument is passed to the reader as a URI, so it can be a local path or any
                 // address the reader can open.
-                XmlTextReader read = new XmlTextReader(linkFile);
+                read = new XmlTextReader(linkFile);
                 // With no resolver, DTD references and external entities named in the file are not
                 // fetched. Only linkFile itself is opened.
                 read.XmlResolver = null;
@@ -663,6 +664,7 @@ namespace VelnoNex {
                 read.Close();
             }
             catch (Exception ex) {
+                if (read != null) read.Close();
                 // Any failure while opening or parsing lands here. Fields assigned before the
                 // failure keep their new values, and the rest keep what they held before. A bad
                 // file can leave a partly updated list. The method then returns normally, so a
