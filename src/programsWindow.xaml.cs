@@ -9,8 +9,8 @@ namespace VelnoNex
 {
     public partial class programsWindow : Window
     {
-        int xo;
-        string[] ceostring = new string[1000];
+        int installedCount;
+        string[] installedNames = new string[1000];
         public programsWindow()
         {
             this.InitializeComponent();
@@ -19,16 +19,16 @@ namespace VelnoNex
         {
             string installed = this.Getinstalledsoftware();
 
-            for (int i = 0; i < this.ceostring.Length; i++)
+            for (int i = 0; i < this.installedNames.Length; i++)
             {
                 // Slots are filled in order from index 0 with no gaps, so the first null marks the
                 // end of the names read.
-                if (this.ceostring[i] == null)
+                if (this.installedNames[i] == null)
                 {
                     break;
                 }
                 else { 
-                    this.listBox1.Items.Add(this.ceostring[i]);
+                    this.listBox1.Items.Add(this.installedNames[i]);
                 }
                
             }
@@ -56,11 +56,12 @@ namespace VelnoNex
                                 {
                                     installed += subkey.GetValue("DisplayName") + " - " + subkey.GetValue("InstallLocation") + "\n";
                                 }
-                                // xo is the next free slot in ceostring, so names keep the order
-                                // the registry returns them in. A full array is doubled first.
-                                if (this.xo == this.ceostring.Length) Array.Resize(ref this.ceostring, this.xo * 2);
-                                this.ceostring[this.xo] = subkey.GetValue("DisplayName").ToString();
-                                this.xo++;
+                                // installedCount is the next free slot in installedNames, so names
+                                // keep the order the registry returns them in. A full array is
+                                // doubled first.
+                                if (this.installedCount == this.installedNames.Length) Array.Resize(ref this.installedNames, this.installedCount * 2);
+                                this.installedNames[this.installedCount] = subkey.GetValue("DisplayName").ToString();
+                                this.installedCount++;
                             }
 
                         }
