@@ -12,9 +12,9 @@ namespace VelnoNex
     public partial class editWindow : Window
     {
         int temp;
-        int i30 = 30;
-        int i240 = 240;
-        int i50 = 50;
+        int versionLimit = 30;
+        int descriptionLimit = 240;
+        int nameLimit = 50;
         /// <summary>
         /// Temp is the slot number, 1 to 10, that picks which prgN settings this window reads and
         /// writes. It must be set before the Loaded event, because PopulateText reads it then. Any
@@ -43,7 +43,7 @@ namespace VelnoNex
         /// </summary>
         private void textBox_Copy4_TextChanged(object sender, TextChangedEventArgs e)
         {
-            textBlock1.Text = System.Convert.ToString(i50 - textBox_Copy4.Text.Length);
+            textBlock1.Text = System.Convert.ToString(nameLimit - textBox_Copy4.Text.Length);
         }
 
         /// <summary>
@@ -52,7 +52,7 @@ namespace VelnoNex
         /// </summary>
         private void textBox_TextChanged(object sender, TextChangedEventArgs e)
         {
-            textBlock1_Copy.Text = System.Convert.ToString(i240 - textBox.Text.Length);
+            textBlock1_Copy.Text = System.Convert.ToString(descriptionLimit - textBox.Text.Length);
         }
 
         /// <summary>
@@ -61,7 +61,7 @@ namespace VelnoNex
         /// </summary>
         private void textBox_Copy3_TextChanged(object sender, TextChangedEventArgs e)
         {
-            textBlock1_Copy1.Text = System.Convert.ToString(i30 - textBox_Copy3.Text.Length);
+            textBlock1_Copy1.Text = System.Convert.ToString(versionLimit - textBox_Copy3.Text.Length);
         }
 
         private void button_Click(object sender, RoutedEventArgs e)
