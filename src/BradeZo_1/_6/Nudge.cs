@@ -7,35 +7,32 @@ namespace BradeZo_1._6
 {
     class Nudge
     {
-        Window tmpFrm;
+        Window window;
 
-        public Nudge(Window theForm)
+        public Nudge(Window theWindow)
         {
-            tmpFrm = theForm;
+            window = theWindow;
         }
 
         public void NudgeMe()
         {
-            int originX = Convert.ToInt32(tmpFrm.Left);
-            int originY = Convert.ToInt32(tmpFrm.Top);
-            int tmpnum = 0;
+            int originX = Convert.ToInt32(window.Left);
+            int originY = Convert.ToInt32(window.Top);
 
             //
             //  So.. randomly shift the form (don't go too far)
             //
-            Random psuedoRandom = new Random();
+            Random random = new Random();
             for (int i = 0; i <= 500; i++)
             {
                 // Next excludes its upper bound, so each offset is 1 to 14 px, only right or down.
                 // The window moves 501 times, then returns to the rounded origin.
-                tmpnum = psuedoRandom.Next(originX+1, originX + 15);
-                tmpFrm.Left = tmpnum;
-                tmpnum = psuedoRandom.Next(originY+1, originY+15);
-                tmpFrm.Top = tmpnum;
+                window.Left = random.Next(originX+1, originX + 15);
+                window.Top = random.Next(originY+1, originY+15);
             }
 
-            tmpFrm.Left = originX;
-            tmpFrm.Top = originY;
+            window.Left = originX;
+            window.Top = originY;
         }
     }
 }
