@@ -20,7 +20,7 @@ namespace VelnoNex
         {
             InitializeComponent();
             downloader.StateChanged += new EventHandler(downloader_StateChanged);
-            downloader.CalculatingFileSize += new FileDownloader.CalculatingFileSizeEventHandler(downloader_CalculationFileSize);
+            downloader.CalculatingFileSize += new FileDownloader.CalculatingFileSizeEventHandler(downloader_CalculatingFileSize);
             downloader.ProgressChanged += new EventHandler(downloader_ProgressChanged);
             downloader.FileDownloadAttempting += new EventHandler(downloader_FileDownloadAttempting);
             downloader.FileDownloadStarted += new EventHandler(downloader_FileDownloadStarted);
@@ -50,15 +50,15 @@ namespace VelnoNex
             lblStatus.Text = String.Format("Download complete, downloaded {0} file.", downloader.Files.Count);
             BradeZo_1._6.Nudge nudge = new BradeZo_1._6.Nudge(this);
             nudge.NudgeMe();
-            string filePath = downloader.LocalDirectory.ToString() + "\\" + downloader.CurrentFile.Name.ToString();
-            if (radioButton.IsChecked == true && (bool)radioButton.IsChecked)
+            string filePath = downloader.LocalDirectory + "\\" + downloader.CurrentFile.Name;
+            if (radioButton.IsChecked == true)
             {
-                System.Diagnostics.Process.Start(@filePath);
+                System.Diagnostics.Process.Start(filePath);
                 this.Close();
                 mainWindow start = new mainWindow();
                 start.Show();
             }
-            if (radioButton_Copy.IsChecked == true && (bool)radioButton_Copy.IsChecked)
+            if (radioButton_Copy.IsChecked == true)
             {
                 this.Close();
                 mainWindow start = new mainWindow();
@@ -100,7 +100,7 @@ namespace VelnoNex
             lblStatus.Text = String.Format("Preparing {0}", downloader.CurrentFile.Path);
         }
 
-        private void downloader_CalculationFileSize(object sender, int fileNr)
+        private void downloader_CalculatingFileSize(object sender, int fileNr)
         {
             lblStatus.Text = String.Format("Calculating file sizes - file {0}", fileNr);
         }
