@@ -181,7 +181,7 @@ namespace VelnoNex {
             /// This window then closes, and the chooser opens without this method waiting for it.
             /// Nothing here reopens the catalogue afterwards.
             /// </summary>
-            private void MakeDownload(string download32, String download64) {
+            private void MakeDownload(string download32, string download64) {
             chooseWindow chosen = new chooseWindow();
             chosen.Download32 = download32;
             chosen.Download64 = download64;
@@ -227,13 +227,13 @@ namespace VelnoNex {
                 read.Read();
                 // Each pass reads one child of the root. Every pass writes to the same fields, so
                 // with several groups the last complete group wins.
-                while ((read.EOF == false)) {
+                while (!read.EOF) {
                     // Moves to the next group's start tag or, after the last group, to the root's
                     // end tag.
                     read.Read();
                     // IsStartElement skips to content first. The root's end tag, or the end of the
                     // file, makes it false and ends the loop.
-                    if ((read.IsStartElement() == false)) {
+                    if (!read.IsStartElement()) {
                         break;
                     }
                     // Steps from the group element onto its first child, so the first
@@ -669,8 +669,7 @@ namespace VelnoNex {
                 // failure keep their new values, and the rest keep what they held before. A bad
                 // file can leave a partly updated list. The method then returns normally, so a
                 // caller cannot tell a full read from a failed one.
-                string str = ("Error:" + ("\n" + ex.Message));
-                System.Windows.MessageBox.Show(str, "Error", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Hand);
+                System.Windows.MessageBox.Show("Error:\n" + ex.Message, "Error", System.Windows.MessageBoxButton.OK, System.Windows.MessageBoxImage.Error);
             }
         }
         
@@ -681,31 +680,23 @@ namespace VelnoNex {
         /// </summary>
         public bool IsConnectedToInternet()
         {
-             Uri Url;
-
-                // Only whether this one host answers decides the result. Any network that blocks
-                // or redirects it away reads as offline.
-                Url = new Uri("http://google.com");
-            
-            WebRequest WebUrl;
-            WebUrl = WebRequest.Create(Url);
+            // Only whether this one host answers decides the result. Any network that blocks
+            // or redirects it away reads as offline.
+            WebRequest request = WebRequest.Create(new Uri("http://google.com"));
             try
             {
-                 WebResponse Response;
                 // An HTTP error status also raises WebException. A reachable server that answers
                 // with an error is therefore reported as offline, the same as having no network or
                 // a failed name lookup.
-                Response = WebUrl.GetResponse();
+                WebResponse response = request.GetResponse();
                 // Closing the response returns its connection to the pool. The framework keeps
                 // only a few connections per host, and responses left open would make later checks
                 // wait for one.
-                Response.Close();
-                WebUrl = null;
+                response.Close();
                 return true;
             }
             catch
             {
-                WebUrl = null;
                 return false;
             }
         }
@@ -717,13 +708,12 @@ namespace VelnoNex {
         /// </summary>
         private void CheckInternetConnection()
         {
-            bool myStatus;
-             myStatus = IsConnectedToInternet();
-            if ((myStatus == true))
+            bool online = IsConnectedToInternet();
+            if (online)
             {
                 lblStatus.Text = "Online";
             }
-            if ((myStatus == false))
+            if (!online)
             {
                 lblStatus.Text = "Offline";
             }
