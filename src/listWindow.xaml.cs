@@ -15,7 +15,7 @@ namespace VelnoNex
             {
                 if (Properties.Settings.Default.prg1IS == true)
                 {
-                    textBlock1.Text = Properties.Settings.Default.prg1name.ToString();
+                    textBlock1.Text = Properties.Settings.Default.prg1name;
                 }
                 else
                 {
@@ -23,7 +23,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg2IS == true)
                 {
-                    textBlock1_Copy.Text = Properties.Settings.Default.prg2name.ToString();
+                    textBlock1_Copy.Text = Properties.Settings.Default.prg2name;
                 }
                 else
                 {
@@ -31,7 +31,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg3IS == true)
                 {
-                    textBlock1_Copy1.Text = Properties.Settings.Default.prg3name.ToString();
+                    textBlock1_Copy1.Text = Properties.Settings.Default.prg3name;
                 }
                 else
                 {
@@ -39,7 +39,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg4IS == true)
                 {
-                    textBlock1_Copy2.Text = Properties.Settings.Default.prg4name.ToString();
+                    textBlock1_Copy2.Text = Properties.Settings.Default.prg4name;
                 }
                 else
                 {
@@ -47,7 +47,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg5IS == true)
                 {
-                    textBlock1_Copy3.Text = Properties.Settings.Default.prg5name.ToString();
+                    textBlock1_Copy3.Text = Properties.Settings.Default.prg5name;
                 }
                 else
                 {
@@ -55,7 +55,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg6IS == true)
                 {
-                    textBlock1_Copy4.Text = Properties.Settings.Default.prg6name.ToString();
+                    textBlock1_Copy4.Text = Properties.Settings.Default.prg6name;
                 }
                 else
                 {
@@ -63,7 +63,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg7IS == true)
                 {
-                    textBlock1_Copy5.Text = Properties.Settings.Default.prg7name.ToString();
+                    textBlock1_Copy5.Text = Properties.Settings.Default.prg7name;
                 }
                 else
                 {
@@ -71,7 +71,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg8IS == true)
                 {
-                    textBlock1_Copy6.Text = Properties.Settings.Default.prg8name.ToString();
+                    textBlock1_Copy6.Text = Properties.Settings.Default.prg8name;
                 }
                 else
                 {
@@ -79,7 +79,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg9IS == true)
                 {
-                    textBlock1_Copy7.Text = Properties.Settings.Default.prg9name.ToString();
+                    textBlock1_Copy7.Text = Properties.Settings.Default.prg9name;
                 }
                 else
                 {
@@ -87,7 +87,7 @@ namespace VelnoNex
                 }
                 if (Properties.Settings.Default.prg10IS == true)
                 {
-                    textBlock1_Copy8.Text = Properties.Settings.Default.prg10name.ToString();
+                    textBlock1_Copy8.Text = Properties.Settings.Default.prg10name;
                 }
                 else
                 {

@@ -560,7 +560,7 @@ namespace VelnoNex
                 downloadWindow w = new downloadWindow();
                 // The stored link is copied into the new window's text box before this window
                 // closes.
-                w.txtUrl.Text = Properties.Settings.Default.prg1down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg1down;
                 // Close runs before Show, so this window and the download window are never open
                 // together. w is already built and filled, so nothing it needs is read from this
                 // window after the Close.
@@ -575,7 +575,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg2IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg2down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg2down;
                 this.Close();
                 w.Show();
             }
@@ -586,7 +586,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg3IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg3down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg3down;
                 this.Close();
                 w.Show();
             }
@@ -597,7 +597,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg4IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg4down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg4down;
                 this.Close();
                 w.Show();
             }
@@ -608,7 +608,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg5IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg5down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg5down;
                 this.Close();
                 w.Show();
             }
@@ -619,7 +619,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg6IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg6down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg6down;
                 this.Close();
                 w.Show();
             }
@@ -630,7 +630,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg7IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg7down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg7down;
                 this.Close();
                 w.Show();
             }
@@ -641,7 +641,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg8IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg8down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg8down;
                 this.Close();
                 w.Show();
             }
@@ -652,7 +652,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg9IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg9down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg9down;
                 this.Close();
                 w.Show();
             }
@@ -665,7 +665,7 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg10IS == true)
             {
                 downloadWindow w = new downloadWindow();
-                w.txtUrl.Text = Properties.Settings.Default.prg10down.ToString();
+                w.txtUrl.Text = Properties.Settings.Default.prg10down;
                 this.Close();
                 w.Show();
             }
@@ -676,11 +676,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg1site.StartsWith("http://") && !Properties.Settings.Default.prg1site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg1site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg1site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg1site.ToString());
+                Process.Start(Properties.Settings.Default.prg1site);
             }
         }
 
@@ -691,11 +691,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg2site.StartsWith("http://") && !Properties.Settings.Default.prg2site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg2site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg2site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg2site.ToString());
+                Process.Start(Properties.Settings.Default.prg2site);
             }
         }
 
@@ -707,11 +707,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg3site.StartsWith("http://") && !Properties.Settings.Default.prg3site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg3site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg3site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg3site.ToString());
+                Process.Start(Properties.Settings.Default.prg3site);
             }
         }
 
@@ -719,11 +719,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg4site.StartsWith("http://") && !Properties.Settings.Default.prg4site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg4site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg4site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg4site.ToString());
+                Process.Start(Properties.Settings.Default.prg4site);
             }
         }
 
@@ -731,11 +731,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg5site.StartsWith("http://") && !Properties.Settings.Default.prg5site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg5site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg5site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg5site.ToString());
+                Process.Start(Properties.Settings.Default.prg5site);
             }
         }
 
@@ -743,11 +743,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg6site.StartsWith("http://") && !Properties.Settings.Default.prg6site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg6site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg6site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg6site.ToString());
+                Process.Start(Properties.Settings.Default.prg6site);
             }
         }
 
@@ -755,11 +755,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg7site.StartsWith("http://") && !Properties.Settings.Default.prg7site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg7site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg7site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg7site.ToString());
+                Process.Start(Properties.Settings.Default.prg7site);
             }
         }
 
@@ -767,11 +767,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg8site.StartsWith("http://") && !Properties.Settings.Default.prg8site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg8site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg8site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg8site.ToString());
+                Process.Start(Properties.Settings.Default.prg8site);
             }
         }
 
@@ -779,11 +779,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg9site.StartsWith("http://") && !Properties.Settings.Default.prg9site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg9site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg9site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg9site.ToString());
+                Process.Start(Properties.Settings.Default.prg9site);
             }
         }
 
@@ -791,11 +791,11 @@ namespace VelnoNex
         {
             if (!Properties.Settings.Default.prg10site.StartsWith("http://") && !Properties.Settings.Default.prg10site.StartsWith("https://"))
             {
-                Process.Start("http://" + Properties.Settings.Default.prg10site.ToString());
+                Process.Start("http://" + Properties.Settings.Default.prg10site);
             }
             else
             {
-                Process.Start(Properties.Settings.Default.prg10site.ToString());
+                Process.Start(Properties.Settings.Default.prg10site);
             }
         }
 

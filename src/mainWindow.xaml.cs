@@ -16,63 +16,63 @@ namespace VelnoNex
         {
             if (Properties.Settings.Default.prg1IS == true)
             {
-                program1.Header = Properties.Settings.Default.prg1name.ToString();
-                textBlock273.Text = Properties.Settings.Default.prg1desc.ToString();
-                textBlock274.Text = Properties.Settings.Default.prg1ver.ToString();
+                program1.Header = Properties.Settings.Default.prg1name;
+                textBlock273.Text = Properties.Settings.Default.prg1desc;
+                textBlock274.Text = Properties.Settings.Default.prg1ver;
             }
             if (Properties.Settings.Default.prg2IS == true)
             {
-                program2.Header = Properties.Settings.Default.prg2name.ToString();
-                textBlock275.Text = Properties.Settings.Default.prg2desc.ToString();
-                textBlock276.Text = Properties.Settings.Default.prg2ver.ToString();
+                program2.Header = Properties.Settings.Default.prg2name;
+                textBlock275.Text = Properties.Settings.Default.prg2desc;
+                textBlock276.Text = Properties.Settings.Default.prg2ver;
             }
             if (Properties.Settings.Default.prg3IS == true)
             {
-                program3.Header = Properties.Settings.Default.prg3name.ToString();
-                textBlock277.Text = Properties.Settings.Default.prg3desc.ToString();
-                textBlock278.Text = Properties.Settings.Default.prg3ver.ToString();
+                program3.Header = Properties.Settings.Default.prg3name;
+                textBlock277.Text = Properties.Settings.Default.prg3desc;
+                textBlock278.Text = Properties.Settings.Default.prg3ver;
             }
             if (Properties.Settings.Default.prg4IS == true)
             {
-                program4.Header = Properties.Settings.Default.prg4name.ToString();
-                textBlock279.Text = Properties.Settings.Default.prg4desc.ToString();
-                textBlock280.Text = Properties.Settings.Default.prg4ver.ToString();
+                program4.Header = Properties.Settings.Default.prg4name;
+                textBlock279.Text = Properties.Settings.Default.prg4desc;
+                textBlock280.Text = Properties.Settings.Default.prg4ver;
             }
             if (Properties.Settings.Default.prg5IS == true)
             {
-                program5.Header = Properties.Settings.Default.prg5name.ToString();
-                textBlock281.Text = Properties.Settings.Default.prg5desc.ToString();
-                textBlock282.Text = Properties.Settings.Default.prg5ver.ToString();
+                program5.Header = Properties.Settings.Default.prg5name;
+                textBlock281.Text = Properties.Settings.Default.prg5desc;
+                textBlock282.Text = Properties.Settings.Default.prg5ver;
             }
             if (Properties.Settings.Default.prg6IS == true)
             {
-                program6.Header = Properties.Settings.Default.prg6name.ToString();
-                textBlock283.Text = Properties.Settings.Default.prg6desc.ToString();
-                textBlock284.Text = Properties.Settings.Default.prg6ver.ToString();
+                program6.Header = Properties.Settings.Default.prg6name;
+                textBlock283.Text = Properties.Settings.Default.prg6desc;
+                textBlock284.Text = Properties.Settings.Default.prg6ver;
             }
             if (Properties.Settings.Default.prg7IS == true)
             {
-                program7.Header = Properties.Settings.Default.prg7name.ToString();
-                textBlock285.Text = Properties.Settings.Default.prg7desc.ToString();
-                textBlock286.Text = Properties.Settings.Default.prg7ver.ToString();
+                program7.Header = Properties.Settings.Default.prg7name;
+                textBlock285.Text = Properties.Settings.Default.prg7desc;
+                textBlock286.Text = Properties.Settings.Default.prg7ver;
             }
             if (Properties.Settings.Default.prg8IS == true)
             {
-                program8.Header = Properties.Settings.Default.prg8name.ToString();
-                textBlock287.Text = Properties.Settings.Default.prg8desc.ToString();
-                textBlock288.Text = Properties.Settings.Default.prg8ver.ToString();
+                program8.Header = Properties.Settings.Default.prg8name;
+                textBlock287.Text = Properties.Settings.Default.prg8desc;
+                textBlock288.Text = Properties.Settings.Default.prg8ver;
             }
             if (Properties.Settings.Default.prg9IS == true)
             {
-                program9.Header = Properties.Settings.Default.prg9name.ToString();
-                textBlock289.Text = Properties.Settings.Default.prg9desc.ToString();
-                textBlock290.Text = Properties.Settings.Default.prg9ver.ToString();
+                program9.Header = Properties.Settings.Default.prg9name;
+                textBlock289.Text = Properties.Settings.Default.prg9desc;
+                textBlock290.Text = Properties.Settings.Default.prg9ver;
             }
             if (Properties.Settings.Default.prg10IS == true)
             {
-                program10.Header = Properties.Settings.Default.prg10name.ToString();
-                textBlock291.Text = Properties.Settings.Default.prg10desc.ToString();
-                textBlock292.Text = Properties.Settings.Default.prg10ver.ToString();
+                program10.Header = Properties.Settings.Default.prg10name;
+                textBlock291.Text = Properties.Settings.Default.prg10desc;
+                textBlock292.Text = Properties.Settings.Default.prg10ver;
             }
         }
         public mainWindow()
