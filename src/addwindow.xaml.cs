@@ -11,25 +11,25 @@ namespace VelnoNex
     /// </summary>
     public partial class addWindow : Window
     {
-        int temp;
+        int slot;
         int versionLimit = 30;
         int descriptionLimit = 240;
         int nameLimit = 50;
         /// <summary>
-        /// Temp is the slot number, 1 to 10, that Save writes into. This window has no Loaded
+        /// Slot is the slot number, 1 to 10, that Save writes into. This window has no Loaded
         /// handler, so its boxes always start empty. Saving overwrites whatever the slot held, with
         /// no check that it was free.
         /// </summary>
-        public int Temp
+        public int Slot
         {
             get
             {
-                return temp;
+                return slot;
             }
 
             set
             {
-                temp = value;
+                slot = value;
             }
         }
         public addWindow()
@@ -75,9 +75,9 @@ namespace VelnoNex
             {
                 try
                 {
-                    // Each case writes all five fields, sets prgNIS to true and saves. A Temp
+                    // Each case writes all five fields, sets prgNIS to true and saves. A Slot
                     // outside 1 to 10 saves nothing, but the window still closes.
-                    switch (Temp)
+                    switch (Slot)
                     {
                         case 1:
                             Settings.Default.prg1name = textBox_Copy.Text;

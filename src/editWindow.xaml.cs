@@ -11,24 +11,24 @@ namespace VelnoNex
     /// </summary>
     public partial class editWindow : Window
     {
-        int temp;
+        int slot;
         int versionLimit = 30;
         int descriptionLimit = 240;
         int nameLimit = 50;
         /// <summary>
-        /// Temp is the slot number, 1 to 10, that picks which prgN settings this window reads and
+        /// Slot is the slot number, 1 to 10, that picks which prgN settings this window reads and
         /// writes. It must be set before the Loaded event, because PopulateText reads it then. Any
         /// other value matches no case in either switch.
         /// </summary>
-        public int Temp
+        public int Slot
         {
             get
             {
-                return temp;
+                return slot;
             }
             set
             {
-                temp = value;
+                slot = value;
             }
         }
         public editWindow()
@@ -74,8 +74,8 @@ namespace VelnoNex
                 try
                 {
                     // Every case writes all five fields, sets prgNIS to true and then saves. A
-                    // Temp outside 1 to 10 writes nothing, but the window still closes below.
-                    switch (Temp)
+                    // Slot outside 1 to 10 writes nothing, but the window still closes below.
+                    switch (Slot)
                     {
                         case 1:
                             Settings.Default.prg1name = textBox_Copy4.Text;
@@ -197,7 +197,7 @@ namespace VelnoNex
         }
 
         /// <summary>
-        /// Loaded fires after the constructor has run, so a Temp assigned between construction and
+        /// Loaded fires after the constructor has run, so a Slot assigned between construction and
         /// showing the window is already in place here.
         /// </summary>
         private void Window_Loaded(object sender, RoutedEventArgs e)
@@ -206,15 +206,15 @@ namespace VelnoNex
         }
 
         /// <summary>
-        /// This fills the boxes from slot Temp. Setting Text raises TextChanged, so the name,
+        /// This fills the boxes from the chosen Slot. Setting Text raises TextChanged, so the name,
         /// description and version counters are recalculated from the loaded values. An unmatched
-        /// Temp leaves every box empty and the counters at their XAML defaults.
+        /// Slot leaves every box empty and the counters at their XAML defaults.
         /// </summary>
         private void PopulateText()
         {
             try
             {
-                switch (Temp)
+                switch (Slot)
                 {
                     case 1:
                         textBox_Copy4.Text = Settings.Default.prg1name;

@@ -22,9 +22,9 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg2IS == true)
             {
                 editWindow window = new editWindow();
-                // Temp carries the slot number. It must match the slot whose flag was tested
-                // above, here 2, and the same pattern holds for slots 3 to 10.
-                window.Temp = 2;
+                // Slot must match the slot whose flag was tested above, here 2, and the same
+                // pattern holds for slots 3 to 10.
+                window.Slot = 2;
                 // ShowDialog is modal, so the refresh calls after the if/else run only once the
                 // user has closed the dialog.
                 window.ShowDialog();
@@ -32,7 +32,7 @@ namespace VelnoNex
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 2;
+                window.Slot = 2;
                 window.ShowDialog();
             }
             // The three refresh calls are repeated in every slot handler in the same order, after
@@ -47,13 +47,13 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg3IS == true)
             {
                 editWindow window = new editWindow();
-                window.Temp = 3;
+                window.Slot = 3;
                 window.ShowDialog();
             }
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 3;
+                window.Slot = 3;
                 window.ShowDialog();
             }
             HideShowControls();
@@ -66,13 +66,13 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg4IS == true)
             {
                 editWindow window = new editWindow();
-                window.Temp = 4;
+                window.Slot = 4;
                 window.ShowDialog();
             }
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 4;
+                window.Slot = 4;
                 window.ShowDialog();
             }
             HideShowControls();
@@ -85,13 +85,13 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg5IS == true)
             {
                 editWindow window = new editWindow();
-                window.Temp = 5;
+                window.Slot = 5;
                 window.ShowDialog();
             }
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 5;
+                window.Slot = 5;
                 window.ShowDialog();
             }
             HideShowControls();
@@ -104,13 +104,13 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg6IS == true)
             {
                 editWindow window = new editWindow();
-                window.Temp = 6;
+                window.Slot = 6;
                 window.ShowDialog();
             }
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 6;
+                window.Slot = 6;
                 window.ShowDialog();
             }
             HideShowControls();
@@ -123,13 +123,13 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg7IS == true)
             {
                 editWindow window = new editWindow();
-                window.Temp = 7;
+                window.Slot = 7;
                 window.ShowDialog();
             }
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 7;
+                window.Slot = 7;
                 window.ShowDialog();
             }
             HideShowControls();
@@ -142,13 +142,13 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg8IS == true)
             {
                 editWindow window = new editWindow();
-                window.Temp = 8;
+                window.Slot = 8;
                 window.ShowDialog();
             }
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 8;
+                window.Slot = 8;
                 window.ShowDialog();
             }
             HideShowControls();
@@ -161,13 +161,13 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg9IS == true)
             {
                 editWindow window = new editWindow();
-                window.Temp = 9;
+                window.Slot = 9;
                 window.ShowDialog();
             }
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 9;
+                window.Slot = 9;
                 window.ShowDialog();
             }
             HideShowControls();
@@ -180,13 +180,13 @@ namespace VelnoNex
             if (Properties.Settings.Default.prg10IS == true)
             {
                 editWindow window = new editWindow();
-                window.Temp = 10;
+                window.Slot = 10;
                 window.ShowDialog();
             }
             else
             {
                 addWindow window = new addWindow();
-                window.Temp = 10;
+                window.Slot = 10;
                 window.ShowDialog();
             }
             HideShowControls();

@@ -939,11 +939,11 @@ namespace VelnoNex
         private void buttonprg1_Click(object sender, RoutedEventArgs e)
         {
             // A slot in use opens the edit window and an empty one opens the add window. Both get
-            // Temp set to 1, the same number as in prg1IS.
+            // Slot set to 1, the same number as in prg1IS.
             if (Properties.Settings.Default.prg1IS == true)
             {
                 editWindow w = new editWindow();
-                w.Temp = 1;
+                w.Slot = 1;
                 // ShowDialog blocks until the dialog closes. This window therefore stays open,
                 // unlike in the download handlers, and the refresh below runs only afterwards, so
                 // it sees whatever the dialog saved.
@@ -952,7 +952,7 @@ namespace VelnoNex
             else
             {
                 addWindow w = new addWindow();
-                w.Temp = 1;
+                w.Slot = 1;
                 w.ShowDialog();
             }
             // Runs after the edit and add paths alike, so the list reflects any change to slot 1.
