@@ -508,11 +508,7 @@ namespace VelnoNex
         public string sharpdown64  = "";
         public string sharpver  = "";
         public string codedown = "";
-        /// <summary>
-        /// This field is spelled codedoen64, not codedown64, so any code that fills or reads the
-        /// 64-bit link for this entry has to use this exact name.
-        /// </summary>
-        public string codedoen64 = "";
+        public string codedown64 = "";
         public string codever = "";
         public string devdown = "";
         public string devdown64 = "";

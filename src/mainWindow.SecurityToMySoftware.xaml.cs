@@ -477,7 +477,7 @@ namespace VelnoNex
         //Code::Blocks
         private void button221_Click(object sender, RoutedEventArgs e)
         {
-            MakeDownload(codedown, codedoen64);
+            MakeDownload(codedown, codedown64);
         }
 
         private void button222_Click(object sender, RoutedEventArgs e)

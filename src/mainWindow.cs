@@ -631,7 +631,7 @@ namespace VelnoNex {
                     sharpdown64 = read.ReadElementString();
                     sharpver = read.ReadElementString();
                     codedown = read.ReadElementString();
-                    codedoen64 = read.ReadElementString();
+                    codedown64 = read.ReadElementString();
                     codever = read.ReadElementString();
                     devdown = read.ReadElementString();
                     devdown64 = read.ReadElementString();
