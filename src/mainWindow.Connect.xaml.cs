@@ -21,13 +21,12 @@ namespace VelnoNex
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		void IComponentConnector.Connect(int connectionId, object target)
 		{
-			int num = connectionId;
 			// Every case ends in break and no code follows the switch, so one call stores at most
 			// one field and attaches at most one Click handler. The casts are direct. If the
 			// element at an id is not of the type named in its case or a subclass of it, the cast
 			// throws InvalidCastException out of Connect and that element is never stored or
 			// wired.
-			switch (num)
+			switch (connectionId)
 			{
 			// Id 1 is the window itself. Inside this class the simple name Window resolves to this
 			// field, not to the WPF type, which is why the class header spells out
